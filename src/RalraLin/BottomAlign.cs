@@ -1,0 +1,10 @@
+namespace RalraLin
+{
+    /// <summary>
+    /// Footer text alignment for the grid.
+    /// </summary>
+    public enum BottomAlign
+    {
+        left, right,center
+    }
+}
