@@ -4,7 +4,6 @@ using CamsTemplet;
 using CamsTemplet.UI;
 using OSCommon;
 using CamsTemplet.BL;
-using FormTest.维护.DS数据维护TableAdapters;
 using OSWinForm.OsControl;
 using OSCommon.Logs;
 

@@ -3,11 +3,9 @@ using System.Windows.Forms;
 using CamsTemplet.UI;
 using CamsTemplet.BL;
 using CamsTemplet.DA;
-using CamsTemplet.Model;
 using OSWinForm;
 using OSWinForm.OsControl;
 using OSCommon.Permision;
-using OSCommon.BAS;
 using OSCommon;
 
 namespace FormTest

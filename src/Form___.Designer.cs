@@ -1,4 +1,3 @@
-using CamsTemplet.DataRule;
 namespace FormTest
 {
     partial class Form主界面

@@ -5,13 +5,10 @@ using OSCommon.Permision;
 using OSCommon.UIComponent;
 using MediaAccount.Sys;
 using MediaAccount.Buy.Spotplan;
-using MediaAccount.Sale.Spot;
 
 using MediaAccount.Sale.Fee;
 using FormTest.DGV测试;
 using FormTest.标题;
-
-using CamsTemplet.DataRule;
 
 namespace FormTest
 {
@@ -31,7 +28,7 @@ namespace FormTest
         private bool 初始化用户资料()
         {
             DbConnectInfoHelper dbInfo = DbConnectInfoHelper.Instance();
-            DbConnectInfomation dbConnectInfo = new DbConnectInfomation("Test", "Data Source=203.0.113.10;Initial Catalog=CAMSDB_DEV; user id=<DB_USER>; password=<DB_PASSWORD>", "System.Data.SqlClient");
+            DbConnectInfomation dbConnectInfo = new DbConnectInfomation("Test", Properties.Settings.Default.ConnectionString, Properties.Settings.Default.ProviderName);
             dbInfo.SetCurrentInfo(dbConnectInfo);
 
             AccountHelper account = AccountHelper.Instance();

@@ -261,6 +261,7 @@ namespace FormTest
             this.osButton_ModuleDelete.ValueId = null;
             this.osButton_ModuleDelete.ValueText = "删除";
             this.osButton_ModuleDelete.ValueType = null;
+            this.osButton_ModuleDelete.Click += new System.EventHandler(this.osButton_ModuleDelete_Click);
             // 
             // osButton_ModuleEdit
             // 

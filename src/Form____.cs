@@ -92,7 +92,10 @@ namespace FormTest
 
         protected void DoModuleDelete()
         {
-
+            ResetMainInfo_ModId();
+            _findInfos.ResetInfo(mainInfo);
+            modWorker.Delete(_findInfos);
+            DoModuleFind();
         }
 
         protected void DoFunFind()
@@ -175,7 +178,10 @@ namespace FormTest
 
         protected void DoFunDelete()
         {
-
+            ResetMainInfo_FunId();
+            _findInfos.ResetInfo(mainInfo);
+            funWorker.Delete(_findInfos);
+            DoFunFind();
         }
 
         private void osButton_FunRefresh_Click(object sender, EventArgs e)
@@ -211,6 +217,11 @@ namespace FormTest
         private void osButton_Delete_Click(object sender, EventArgs e)
         {
             DoFunDelete();
+        }
+
+        private void osButton_ModuleDelete_Click(object sender, EventArgs e)
+        {
+            DoModuleDelete();
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using CamsTemplet;
 using CamsTemplet.BL;
-using FormTest.维护.DS数据维护TableAdapters;
 
 namespace FormTest
 {

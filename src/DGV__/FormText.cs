@@ -76,7 +76,7 @@ namespace FormTest.DGV测试
 		private System.ComponentModel.IContainer components = null;
 
 		//绑定dataGridView的数据表
-		static DataTable BuildDgvTable()
+		internal static DataTable BuildDgvTable()
 		{
 			DataTable table = new DataTable();
 			table.Columns.Add("No Column1", typeof(string));
@@ -91,7 +91,7 @@ namespace FormTest.DGV测试
 		}
 
 		//绑定DataGridView的下拉列表
-		static DataGridViewComboBoxColumn BuildComboBox()
+		internal static DataGridViewComboBoxColumn BuildComboBox()
 		{
 			DataGridViewComboBoxColumn com = new DataGridViewComboBoxColumn();
 			DataTable table = new DataTable();

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Data.SqlClient;
+using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -23,8 +23,7 @@ namespace FormTest.DGV测试
         private DataGridView dataGridView1 = new DataGridView();
         private Cache memoryCache;
 
-        private string connectionString =
-            "Data Source=203.0.113.10;Initial Catalog=demo_ma_test; user id=sa;password=<password>";
+        private string connectionString = Properties.Settings.Default.ConnectionString;
 
         private string table = "tvmedia";
 
@@ -51,7 +50,7 @@ namespace FormTest.DGV测试
                 // rows are fetched on display through CellValueNeeded.
                 dataGridView1.RowCount = retriever.RowCount;
             }
-            catch (SqlException)
+            catch (DbException)
             {
                 MessageBox.Show(
                     "Connection could not be established. " +

@@ -13,5 +13,25 @@ namespace FormTest.Properties
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Host=127.0.0.1;Port=5432;Database=formtest;Username=formtest;Password=formtest")]
+        public string ConnectionString
+        {
+            get
+            {
+                return ((string)(this["ConnectionString"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Npgsql")]
+        public string ProviderName
+        {
+            get
+            {
+                return ((string)(this["ProviderName"]));
+            }
+        }
     }
 }

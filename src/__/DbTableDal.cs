@@ -7,8 +7,9 @@ using CamsTemplet;
 namespace FormTest.标题
 {
     /// <summary>
-    /// PrivateScope selects the query. "DbTables" lists user tables. "TableColumnStyle" reads one
-    /// table's column settings, with the name taken from the Scope entry.
+    /// The C_SCOPENAME_ACCESS entry selects the query. "DbTables" lists user tables.
+    /// "TableColumnStyle" reads one table's column settings, with the name taken from the Scope
+    /// entry.
     /// </summary>
     class DbTableDal : DbAccessDal
     {
@@ -34,8 +35,8 @@ namespace FormTest.标题
 
         public override DataTable GetDataTable(FindInfoCollection infoList)
         {
-            IFindInfo prvScope=infoList.FindItem(ScopeNameEnum.PrivateScope.ToString());
-            // Reset so a missing or unknown PrivateScope returns null, not the previous result.
+            IFindInfo prvScope=infoList.FindItem(ScopeNameEnum.C_SCOPENAME_ACCESS.ToString());
+            // Reset so a missing or unknown query choice returns null, not the previous result.
             table = null;
             if (prvScope != null)
             {

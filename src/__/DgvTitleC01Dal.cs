@@ -3,7 +3,6 @@ using System.Data;
 
 using CamsTemplet.DA;
 using OSCommon.Data;
-using Med.Lib;
 using CamsTemplet;
 
 namespace FormTest.标题

@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Starts PostgreSQL, makes the role and the databases named in the arguments, and loads
+# db/schema.sql into each. Run as root.
+set -euo pipefail
+here=$(cd "$(dirname "$0")" && pwd)
+version=$(ls /usr/lib/postgresql | sort -n | tail -1)
+pg_lsclusters -h | grep -q "^$version main" || pg_createcluster "$version" main
+pg_ctlcluster "$version" main status >/dev/null 2>&1 || pg_ctlcluster "$version" main start
+as_postgres() { su postgres -c "psql -v ON_ERROR_STOP=1 -qAt $*"; }
+[ "$(as_postgres "-c \"SELECT 1 FROM pg_roles WHERE rolname = 'formtest'\"")" = 1 ] \
+  || as_postgres "-c \"CREATE ROLE formtest LOGIN PASSWORD 'formtest'\""
+for db in "$@"; do
+  [ "$(as_postgres "-c \"SELECT 1 FROM pg_database WHERE datname = '$db'\"")" = 1 ] \
+    || as_postgres "-c \"CREATE DATABASE $db OWNER formtest\""
+  PGPASSWORD=formtest psql -v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U formtest -d "$db" -f "$here/schema.sql" 2>&1 | grep -v NOTICE || true
+done
