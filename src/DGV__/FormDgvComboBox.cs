@@ -1,3 +1,4 @@
+using System.Data;
 using System.Windows.Forms;
 
 namespace FormTest.DGV测试
@@ -20,6 +21,23 @@ namespace FormTest.DGV测试
             dataGridView1.Columns.Add(FormText.BuildComboBox());
             dataGridView1.DataSource = FormText.BuildDgvTable();
             Controls.Add(dataGridView1);
+            dataGridView1.CellFormatting += dataGridView1_CellFormatting;
+        }
+
+        /// <summary>
+        /// Mono's combo-box cell shows the stored number itself, so the name is looked up in the
+        /// column's list here.
+        /// </summary>
+        private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewComboBoxColumn column = dataGridView1.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            if (column == null) return;
+            foreach (DataRow row in ((DataTable)column.DataSource).Rows)
+                if (row[column.ValueMember].Equals(e.Value))
+                {
+                    e.Value = row[column.DisplayMember];
+                    e.FormattingApplied = true;
+                }
         }
     }
 }

@@ -33,6 +33,9 @@ namespace FormTest.DGV测试
             Controls.Add(dataGridView1);
             Text = "DataGridView virtual-mode just-in-time demo";
 
+            // Set before RowCount, or the row for new records takes the place of the last data row.
+            dataGridView1.AllowUserToAddRows = false;
+
             //屏蔽查询错误后出现的问题
             try
             {
@@ -62,7 +65,6 @@ namespace FormTest.DGV测试
             dataGridView1.Dock = DockStyle.Fill;
             dataGridView1.VirtualMode = true;
             dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
             dataGridView1.AllowUserToOrderColumns = false;
             dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dataGridView1.CellValueNeeded +=
