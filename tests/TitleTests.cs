@@ -95,7 +95,7 @@ namespace FormTest.Tests
             Save(editor);
             Ui.Click(editor, "button_C01Refresh");
             Assert.Equal(4, styles.Rows.Count);
-            Assert.Equal(1, C01Table(editor).Select("C01ChLabel = '价格'").Length);
+            Assert.Single(C01Table(editor).Select("C01ChLabel = '价格'"));
             Assert.Equal(4, Find(browse, 1, objName).Rows[0]["amend"]);
             editor.Close();
             browse.Close();
