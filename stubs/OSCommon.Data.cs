@@ -60,12 +60,17 @@ namespace OSCommon.Data
         /// <summary>The calls that follow share one connection, until the next series begins.</summary>
         public void BeginConnectSeries()
         {
-            Run(conn =>
+            if (series != null) series.Dispose();
+            series = null;
+            Result.ClearState();
+            try
             {
-                if (series != null) series.Dispose();
                 series = Open();
-                return true;
-            });
+            }
+            catch (Exception ex)
+            {
+                Result.Fail("Db", ex.Message);
+            }
         }
 
         public DataTable ExecuteSqlDataTable(string sql, DataTable target)

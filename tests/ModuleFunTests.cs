@@ -91,7 +91,7 @@ namespace FormTest.Tests
         }
 
         [Fact]
-        public void FunctionEditorLoadsTheRowIntoComboAndRadiosAndItsDeleteRemovesIt()
+        public void FunctionEditorOpensNewForTheModuleOrLoadsTheRowAndItsDeleteRemovesIt()
         {
             int modId = SaveModule("功能模块");
             FunBll worker = new FunBll();
@@ -101,7 +101,16 @@ namespace FormTest.Tests
             row.FunIsDataLimit = true;
             int funId = (int)worker.Save(new FindInfoCollection(), row);
 
-            FormFunEdit editor = FormCreateFactory.CreateForm<FormFunEdit>("代码维护编辑");
+            FormFunEdit editor = FormCreateFactory.CreateForm<FormFunEdit>("代码维护新增");
+            editor.FindInfos = Key(modId);
+            editor.Show();
+            Assert.Equal("-1", Ui.Find<OsTextBox>(editor, "osTextBox_Fun_ID").Text);
+            Assert.Equal(modId.ToString(), Ui.Find<OsTextBox>(editor, "osTextBox_FunModID").Text);
+            Assert.Equal("ReadOnly", Ui.Find<OsComboBox>(editor, "osComboBox_FunDefaultPermision").ValueText);
+            Assert.True(Ui.Find<RadioButton>(editor, "radioButton_false").Checked);
+            editor.Close();
+
+            editor = FormCreateFactory.CreateForm<FormFunEdit>("代码维护编辑");
             editor.FindInfos = Key(funId);
             editor.Show();
             Assert.Equal("查看", Ui.Find<OsTextBox>(editor, "osTextBox_FunName").Text);
@@ -111,7 +120,7 @@ namespace FormTest.Tests
 
             Ui.Click(editor, "osButton_Delete");
             Assert.Null(worker.FindItem<QX_FunctionRow>(Key(funId)));
-            Assert.Equal(modId.ToString(), Ui.Find<OsTextBox>(editor, "osTextBox_FunModID").Text);
+            Assert.Equal("-1", Ui.Find<OsTextBox>(editor, "osTextBox_Fun_ID").Text);
             editor.Close();
         }
 
