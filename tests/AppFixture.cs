@@ -43,10 +43,11 @@ namespace FormTest.Tests
 
         public static object Call(object target, string method, params object[] args)
         {
+            Type[] types = args.Select(a => a.GetType()).ToArray();
             Type type = target.GetType();
-            while (type.GetMethod(method, Any, null, args.Select(a => a.GetType()).ToArray(), null) == null)
+            while (type.GetMethod(method, Any, null, types, null) == null)
                 type = type.BaseType;
-            return type.GetMethod(method, Any, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(target, args);
+            return type.GetMethod(method, Any, null, types, null).Invoke(target, args);
         }
 
         public static T Field<T>(object target, string field)
