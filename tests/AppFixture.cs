@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -19,6 +20,14 @@ namespace FormTest.Tests
         {
             Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(AppFixture).Assembly.Location));
             File.Copy(Path.Combine("DGV__", "modTable.xml"), @"c:\modTable.xml", true);
+            // Mono's settings provider reads the config of the entry assembly, which the runner's
+            // test domain lacks: Settings would answer its defaults, the program's database. The
+            // values of this project's App.config are handed to it here.
+            ClientSettingsSection settings = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/FormTest.Properties.Settings");
+            foreach (SettingElement setting in settings.Settings)
+            {
+                Properties.Settings.Default[setting.Name] = setting.Value.ValueXml.InnerText;
+            }
             Main = new Form主界面();
             Main.Show();
         }

@@ -2,6 +2,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CamsTemplet;
 using MediaAccount.Sys;
+using OSCommon.Data;
 using Xunit;
 
 namespace FormTest.Tests
@@ -19,6 +20,7 @@ namespace FormTest.Tests
         [Fact]
         public void LoadConnectsToTheDatabaseAndSignsIn()
         {
+            Assert.Contains("Database=formtest_test;", DbConnectInfoHelper.Instance().CurrentInfo.ConnectionString);
             ModulBll worker = new ModulBll();
             Assert.NotNull(worker.FindTable(new FindInfoCollection()));
             Assert.True(worker.Result.IsSuccess);
