@@ -92,6 +92,12 @@ namespace FormTest
 
         protected void DoModuleDelete()
         {
+            // Only the row current in this list is deleted: with none, FindText still holds an id
+            // left by the other list.
+            if (osDataGridView_Module.CurrentCell == null)
+            {
+                return;
+            }
             ResetMainInfo_ModId();
             _findInfos.ResetInfo(mainInfo);
             modWorker.Delete(_findInfos);
@@ -178,6 +184,12 @@ namespace FormTest
 
         protected void DoFunDelete()
         {
+            // Only the row current in this list is deleted: with none, FindText still holds an id
+            // left by the other list.
+            if (osDataGridView_Fun.CurrentCell == null)
+            {
+                return;
+            }
             ResetMainInfo_FunId();
             _findInfos.ResetInfo(mainInfo);
             funWorker.Delete(_findInfos);

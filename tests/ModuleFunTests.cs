@@ -75,6 +75,33 @@ namespace FormTest.Tests
         }
 
         [Fact]
+        public void FunctionDeleteWithNoFunctionCurrentDeletesNothing()
+        {
+            // A module without functions whose id is also the id of another module's function.
+            int other = SaveModule("另一模块");
+            int modId = SaveModule("空模块"), funId = SaveFunction(other, "功能");
+            while (modId != funId)
+            {
+                if (modId < funId)
+                    modId = SaveModule("空模块");
+                else
+                    funId = SaveFunction(other, "功能");
+            }
+            Form维护权限 form = Ui.OpenFromTree<Form维护权限>(app.Main, "ModuleFun维护");
+            OsDataGridView modules = Ui.Find<OsDataGridView>(form, "osDataGridView_Module");
+            OsDataGridView functions = Ui.Find<OsDataGridView>(form, "osDataGridView_Fun");
+            Ui.Click(form, "osButton_ModuleRefresh");
+            Ui.ClickCell(modules, 0, Ui.RowOf(modules, "ModID", other));
+            Ui.ClickCell(functions, 0, 0);
+            Ui.ClickCell(modules, 0, Ui.RowOf(modules, "ModID", modId));
+            Assert.Equal(0, functions.Rows.Count);
+
+            Ui.Click(form, "osButton_Delete");
+            Assert.NotNull(new FunBll().FindItem<QX_FunctionRow>(Key(funId)));
+            form.Close();
+        }
+
+        [Fact]
         public void ModuleEditorLoadsTheRowAndItsDeleteRemovesIt()
         {
             int modId = SaveModule("编辑模块");

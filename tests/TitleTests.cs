@@ -90,13 +90,14 @@ namespace FormTest.Tests
             Assert.Equal(5, styles.Rows.Count);
             styles.ClearSelection();
             styles.Rows[0].Selected = true;
+            styles.Rows[1].Selected = true;
             Ui.Click(editor, "button_Delete");
             styles["C01ChLabel", 0].Value = "价格";
             Save(editor);
             Ui.Click(editor, "button_C01Refresh");
-            Assert.Equal(4, styles.Rows.Count);
+            Assert.Equal(3, styles.Rows.Count);
             Assert.Single(C01Table(editor).Select("C01ChLabel = '价格'"));
-            Assert.Equal(4, Find(browse, 1, objName).Rows[0]["amend"]);
+            Assert.Equal(3, Find(browse, 1, objName).Rows[0]["amend"]);
             editor.Close();
             browse.Close();
         }

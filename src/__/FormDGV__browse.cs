@@ -131,9 +131,9 @@ namespace FormTest.标题
 
         private void osDataGridView_Result_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Reads objectName from the current row. A DBNull value gives "" and is rejected
-            // below.
-            string findText = osDataGridView_Result["objectName", osDataGridView_Result.CurrentCell.RowIndex].Value.ToString();
+            // Reads objectName from the current row. A DBNull value, or the null of the empty
+            // new-record row, gives "" and is rejected below.
+            string findText = Convert.ToString(osDataGridView_Result["objectName", osDataGridView_Result.CurrentCell.RowIndex].Value);
             if (findText=="")
             {
                 MessageBox.Show("没有指定的对象名称");

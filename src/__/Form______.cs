@@ -7,6 +7,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -272,13 +273,16 @@ namespace FormTest.标题
         void DoDelete_C01()
         {
             int iCount = osDataGridView_C01.SelectedRows.Count;
+            // Each delete shrinks SelectedRows, so the indexes are taken first, highest first so
+            // that the rows still to go keep their place in c01Dv.
+            int[] rowIndexes = osDataGridView_C01.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderByDescending(r => r).ToArray();
             if (iCount > 0 )
             {
                 for (int i = 0; i < iCount; i++)
                 {
                     try
                     {
-                        int ix = osDataGridView_C01.SelectedRows[i].Cells[0].RowIndex;
+                        int ix = rowIndexes[i];
                         DsTitles.C01_ColumnsStyleRow dr = (DsTitles.C01_ColumnsStyleRow)c01Dv[ix].Row;
                         // DataView.Delete marks the row Deleted, so Save can remove it from the
                         // store. A row added since the last load is dropped at once.
