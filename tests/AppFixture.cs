@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -78,6 +79,16 @@ namespace FormTest.Tests
             grid.CurrentCell = grid[column, row];
             Call(grid, "OnCellClick", new DataGridViewCellEventArgs(column, row));
             Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(column, row));
+        }
+
+        /// <summary>A left click at a point of the grid, as the mouse gives it.</summary>
+        public static void MouseClick(DataGridView grid, Point at)
+        {
+            grid.Focus();
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0);
+            Call(grid, "OnMouseDown", e);
+            Call(grid, "OnMouseUp", e);
+            Call(grid, "OnMouseClick", e);
         }
 
         public static int RowOf(DataGridView grid, string column, object value)

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -100,6 +101,44 @@ namespace FormTest.Tests
             Assert.Equal(3, Find(browse, 1, objName).Rows[0]["amend"]);
             editor.Close();
             browse.Close();
+        }
+
+        /// <summary>The middle of a cell, or with below, of the line under it.</summary>
+        private static Point At(DataGridView grid, int row, bool below = false)
+        {
+            Rectangle cell = grid.GetCellDisplayRectangle(0, row, false);
+            return new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2 + (below ? cell.Height : 0));
+        }
+
+        [Fact]
+        public void ClicksOnTheLineUnderAListLeaveTheScreenWorking()
+        {
+            string objName = "对象" + Guid.NewGuid().ToString("N");
+            DsTitles.C01_ColumnsStyleDataTable table = new DsTitles.C01_ColumnsStyleDataTable();
+            table.Rows.Add(table.NewRow());
+            table.Rows[0]["C01ObjectName"] = objName;
+            table.Rows[0]["C01TableName"] = "tvmedia";
+            Assert.NotNull(new DgvTitleC01().Save(Main(objName), table));
+            FormDGV标题browse browse = Ui.OpenFromTree<FormDGV标题browse>(app.Main, "DGV标题维护");
+            Find(browse, 1, objName);
+            OsDataGridView sets = Ui.Find<OsDataGridView>(browse, "osDataGridView_Result");
+            Ui.MouseClick(sets, At(sets, 0, true));
+            Ui.MouseClick(sets, At(sets, 0, true));
+            Ui.MouseClick(sets, At(sets, 0));
+            Assert.Equal(1, sets.Rows.Count);
+            Assert.Equal(0, sets.CurrentCell.RowIndex);
+            browse.Close();
+
+            Form标题清单编辑 editor = OpenEditor("DGV标题维护编辑", objName);
+            OsDataGridView tables = Ui.Find<OsDataGridView>(editor, "osDataGridView_DbTable");
+            Ui.Click(editor, "button_DbTableRefresh");
+            int last = ((DataView)tables.DataSource).Count - 1;
+            Ui.MouseClick(tables, At(tables, last, true));
+            Ui.MouseClick(tables, At(tables, last, true));
+            OsDataGridView styles = Ui.Find<OsDataGridView>(editor, "osDataGridView_C01");
+            Ui.MouseClick(styles, At(styles, 0));
+            Assert.Equal(last + 1, tables.Rows.Count);
+            editor.Close();
         }
 
         [Fact]

@@ -131,8 +131,7 @@ namespace FormTest.标题
 
         private void osDataGridView_Result_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Reads objectName from the current row. A DBNull value, or the null of the empty
-            // new-record row, gives "" and is rejected below.
+            // Reads objectName from the current row. A DBNull value gives "" and is rejected below.
             string findText = Convert.ToString(osDataGridView_Result["objectName", osDataGridView_Result.CurrentCell.RowIndex].Value);
             if (findText=="")
             {
@@ -251,6 +250,7 @@ namespace FormTest.标题
             // 
             // osDataGridView_Result
             // 
+            this.osDataGridView_Result.AllowUserToAddRows = false;
             this.osDataGridView_Result.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));

@@ -604,6 +604,7 @@ namespace FormTest.标题
             // 
             // osDataGridView_DbTable
             // 
+            this.osDataGridView_DbTable.AllowUserToAddRows = false;
             this.osDataGridView_DbTable.AllowUserToOrderColumns = true;
             this.osDataGridView_DbTable.BackgroundColor = System.Drawing.Color.White;
             this.osDataGridView_DbTable.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
