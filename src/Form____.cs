@@ -168,6 +168,11 @@ namespace FormTest
 
         protected void DoFunEdit()
         {
+            // As in DoFunDelete: with no function current, FindText still holds the module id.
+            if (osDataGridView_Fun.CurrentCell == null)
+            {
+                return;
+            }
             ResetMainInfo_FunId();
             _findInfos.ResetInfo(mainInfo);
             //执行查询
