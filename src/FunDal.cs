@@ -27,8 +27,8 @@ namespace FormTest
             string sql = string.Empty;
             // Numeric text filters by module id. Text that is not a number becomes -1, so the
             // filter still applies (FunModId=-1) and the query does not fall back to all rows.
-            // Empty text lists every function.
-            if (findText.Length>0)
+            // Empty or null text lists every function.
+            if (findText != null && findText.Length>0)
             {
                 int modId;
                 if (!int.TryParse(findText, out modId))

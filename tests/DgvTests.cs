@@ -61,6 +61,8 @@ namespace FormTest.Tests
             FormText form = new FormText();
             form.Show();
             ExtDataGridView grid = Ui.Find<ExtDataGridView>(form, "extDataGridView1");
+            // Before osButton3 builds its grid there are no changes to list.
+            Ui.Click(form, "osButton1");
             Ui.Click(form, "osButton_GetData");
             Assert.Equal(3, grid.Rows.Count);
             Assert.Equal("3", grid.CalculateColumns.GetColByColName("数量").ValueText);
@@ -152,6 +154,9 @@ namespace FormTest.Tests
             Assert.True(byName.Compare(ten, nine) > 0);
             // None keeps the direction of the comparer made last.
             Assert.True(new RowComparer(0, SortOrder.None).Compare(ten, nine) > 0);
+            // A cell with no value sorts as empty text.
+            DataGridViewRow empty = Grid(null, "9").Rows[0];
+            Assert.True(new RowComparer(0, SortOrder.Ascending).Compare(empty, nine) < 0);
         }
 
         [Fact]
@@ -181,6 +186,8 @@ namespace FormTest.Tests
             Assert.Throws<ApplicationException>(() => new dgvEvent(null, 0, 0));
 
             dgvEvent e = new dgvEvent(grid, 0, 1);
+            Assert.Equal("名称", e.ColumnName);
+            Assert.Equal("名称", e.HeadText);
             e.ColumnName = "none";
             Assert.Equal(0, e.ColumnIndex);
             e.HeadText = "值";

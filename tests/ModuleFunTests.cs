@@ -212,6 +212,9 @@ namespace FormTest.Tests
             Assert.Equal(2, worker.FindTable(Key(modId)).Rows.Count);
             Assert.Equal(0, worker.FindTable(Key("x")).Rows.Count);
             Assert.True(worker.FindTable(Key("")).Rows.Count >= 3);
+            FindInfoCollection noText = Key("");
+            noText[0].FindText = null;
+            Assert.True(worker.FindTable(noText).Rows.Count >= 3);
         }
     }
 }

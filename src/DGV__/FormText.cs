@@ -177,7 +177,9 @@ namespace FormTest.DGV测试
 
 		private void osButton1_Click(object sender, EventArgs e)
 		{
-			// dv is set only by osButton3_Click, so that must run first.
+			// dv is set only by osButton3_Click: before it there are no rows to list.
+			if (dv == null)
+				return;
 			string str = BuildDeleteRowStrings();
             MessageBox.Show(str, "已删除的记录信息");
             str = BuildAddRowStrings();

@@ -53,10 +53,10 @@ namespace FormTest.DGV测试
             DataGridViewCell Cell2 = String.IsNullOrEmpty(colName) ? DataGridViewRow2.Cells[colIndex] : DataGridViewRow2.Cells[colName];
 
             // Culture-sensitive string comparison, so numbers sort as text, e.g. "10" before "9";
-            // a null cell value throws.
+            // a cell with no value compares as empty text.
             Int32 CompareResult = System.String.Compare(
-                Cell1.Value.ToString(),
-                Cell2.Value.ToString());
+                Convert.ToString(Cell1.Value),
+                Convert.ToString(Cell2.Value));
 
             // Multiplying by -1 reverses the result for descending order.
             return CompareResult * sortOrderModifier;

@@ -99,7 +99,7 @@ namespace FormTest.DGV测试
         #region ""
         /// <summary>
         /// Both indexes must lie inside the grid, e.g. col 0 to Columns.Count - 1; a null grid is
-        /// rejected after the indexes are stored.
+        /// rejected after the indexes are stored. ColumnName and HeadText start as the column's.
         /// </summary>
         public dgvEvent(System.Windows.Forms.DataGridView dgv, Int32 col, Int32 row)
         {
@@ -111,6 +111,7 @@ namespace FormTest.DGV测试
             {
                 if (0 > col || col >= dgv.Columns.Count) throw new ApplicationException("传入的列序号与DataGridView本身的列的信息不一致");
                 if (0 > row || row >= dgv.Rows.Count)throw new ApplicationException("传入的列序号与DataGridView本身的行的信息不一致");
+                SetNames();
 
             }
             else
