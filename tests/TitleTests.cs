@@ -142,7 +142,25 @@ namespace FormTest.Tests
         }
 
         [Fact]
-        public void ColumnsOfAnXsdTableAreAddedAsStyleRows()
+        public void ASetWithNoRowsYetTakesTableColumnsInEditMode()
+        {
+            string objName = "对象" + Guid.NewGuid().ToString("N");
+            Form标题清单编辑 editor = OpenEditor("DGV标题维护编辑", objName);
+            OsDataGridView tables = Ui.Find<OsDataGridView>(editor, "osDataGridView_DbTable");
+            Ui.Click(editor, "button_DbTableRefresh");
+            Ui.ClickCell(tables, 0, Ui.RowOf(tables, "name", "tvmedia"));
+            Ui.Find<OsDataGridView>(editor, "osDataGridView_table").SelectAll();
+            Ui.Click(editor, "button_ADD");
+            Assert.Equal(5, Ui.Find<OsDataGridView>(editor, "osDataGridView_C01").Rows.Count);
+            Save(editor);
+            Assert.Equal(5, new DgvTitleC01().FindTable(Main(objName)).Rows.Count);
+            editor.Close();
+        }
+
+        [Theory]
+        [InlineData("DGV标题维护新增")]
+        [InlineData("DGV标题维护编辑")]
+        public void ColumnsOfAnXsdTableAreAddedAsStyleRows(string job)
         {
             string xsd = Path.Combine(Path.GetTempPath(), "person.xsd");
             File.WriteAllText(xsd, @"<?xml version=""1.0""?>
@@ -154,7 +172,7 @@ namespace FormTest.Tests
     </xs:sequence></xs:complexType></xs:element>
   </xs:choice></xs:complexType></xs:element>
 </xs:schema>");
-            Form标题清单编辑 editor = OpenEditor("DGV标题维护新增", "xsd对象");
+            Form标题清单编辑 editor = OpenEditor(job, "xsd对象");
             // What `...` does once its dialog hands back the file.
             DataSet schema = (DataSet)Ui.Call(editor, "ConvertXMLtoDS", xsd);
             typeof(Form标题清单编辑).GetField("CurDataDet", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(editor, schema);

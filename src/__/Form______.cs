@@ -119,8 +119,9 @@ namespace FormTest.标题
             // Rows loaded from the store are marked unchanged, so a later Save sends only the rows
             // added, edited or deleted on this screen.
             dt.AcceptChanges();
-            // An empty result keeps the previously bound view instead of binding an empty table.
-            if (dt.Rows.Count == 0) return;
+            // An empty result keeps the previously bound view instead of binding an empty table;
+            // with none bound yet, the empty table is bound so that added rows have a home.
+            if (dt.Rows.Count == 0 && c01Dv != null) return;
             c01Dv = dt.DefaultView;
             InfoBondingList(osDataGridView_C01, c01Dv);
         }
