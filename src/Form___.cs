@@ -79,33 +79,40 @@ namespace FormTest
                     break;
                 case "DGV排序1":
                     // The demo windows open modally, so the tree cannot be used until each one
-                    // closes.
+                    // closes; a closed modal window is not disposed by itself.
                     FormDataGridView 排序窗1 = new FormDataGridView();
                     排序窗1.ShowDialog();
+                    排序窗1.Dispose();
                     break;
                 case "DGV排序2":
                     FormDataGridView排序2 排序窗2 = new FormDataGridView排序2();
                     排序窗2.ShowDialog();
+                    排序窗2.Dispose();
                     break;
                 case "DGV排序3":
                     FormDataGridView排序3 排序窗3 = new FormDataGridView排序3();
                     排序窗3.ShowDialog();
+                    排序窗3.Dispose();
                     break;
                 case "TableXML测试":
                     FormText formText = new FormText();
                     formText.ShowDialog();
+                    formText.Dispose();
                     break;
                 case "VirtualJustInTimeDemo":
                     VirtualJustInTimeDemo virtualDemo = new VirtualJustInTimeDemo();
                     virtualDemo.ShowDialog();
+                    virtualDemo.Dispose();
                     break;
                 case "Form排序":
                     Form排序 排序 = new Form排序();
                     排序.ShowDialog();
+                    排序.Dispose();
                     break;
                 case "FormDgvComboBox":
                     FormDgvComboBox formDgvComboBox = new FormDgvComboBox();
                     formDgvComboBox.ShowDialog();
+                    formDgvComboBox.Dispose();
                     break;
 
                 default:

@@ -99,6 +99,10 @@ namespace FormTest.DGV测试
 
                 strFormat.LineAlignment = StringAlignment.Near;
 
+                // One font for every string of this paint, released with the brushes below.
+                FontFamily verdana = new FontFamily("Verdana");
+                Font font = new Font(verdana, 8);
+
                 // Column cells start one pixel right of the row header area.
                 Int32 X = RowHeadersWidth + 1;
 
@@ -135,13 +139,13 @@ namespace FormTest.DGV测试
                                         // Right alignment shifts the start by the column width
                                         // minus the measured text width, e.g. 100 - 40 gives an
                                         // offset of 60.
-                                        xi = xi  + Width - (Int32)g.MeasureString(strs, new Font(new FontFamily("Verdana"), 8), Width).Width;
+                                        xi = xi  + Width - (Int32)g.MeasureString(strs, font, Width).Width;
 
                                         break;
                                     case BottomAlign.center :       //center
                                         // Centre alignment offsets by half the width minus half
                                         // the text width, e.g. 50 - 20 = 30.
-                                        xi = xi  + Width / 2 - (Int32)(g.MeasureString(strs, new Font(new FontFamily("Verdana"), 8), Width).Width / 2);
+                                        xi = xi  + Width / 2 - (Int32)(g.MeasureString(strs, font, Width).Width / 2);
 
                                         break;
 
@@ -151,7 +155,7 @@ namespace FormTest.DGV测试
 
                                 g.DrawString(strs,
 
-                                    new Font(new FontFamily("Verdana"), 8),
+                                    font,
 
                                            Brushes.Black,
 
@@ -166,7 +170,7 @@ namespace FormTest.DGV测试
                             catch
                             {
                                 g.DrawString("",
-                                        new Font(new FontFamily("Verdana"), 8),
+                                        font,
                                                   Brushes.Black,
                                     xi,
                                                    (NextPoint + 6),
@@ -181,9 +185,15 @@ namespace FormTest.DGV测试
                 }
 
                 // The label sits in the row header cell of the footer.
-                g.DrawString("Dorrevio", new Font(new FontFamily("Verdana"), 8), Brushes.Black, 4, (NextPoint + 6), strFormat);
+                g.DrawString("Dorrevio", font, Brushes.Black, 4, (NextPoint + 6), strFormat);
 
+                font.Dispose();
+                verdana.Dispose();
+                strFormat.Dispose();
             }
+            pen.Dispose();
+            ColumnBrush.Dispose();
+            RowHeadBrush.Dispose();
 
         }
 

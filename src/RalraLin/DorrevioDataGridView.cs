@@ -46,6 +46,9 @@ namespace RalraLin
                 StringFormat sf = new StringFormat();
                 sf.Alignment = StringAlignment.Near;
                 sf.LineAlignment = StringAlignment.Near;
+                // One font for every caption of this paint, released with the brushes below.
+                FontFamily verdana = new FontFamily("Verdana");
+                Font font = new Font(verdana, 8);
                 // Captions start one pixel past the row-header area. Each displayed column then
                 // adds its visible width.
                 int wNow = this.RowHeadersWidth + 1;
@@ -70,17 +73,17 @@ namespace RalraLin
                                     case BottomAlign.right:
                                         // Right alignment: with n = 100 and a measured text width
                                         // of 60, t moves 40 pixels right of the column start.
-                                        t = t + n - (int)g.MeasureString(s, new Font(new FontFamily("Verdana"), 8), n).Width;
+                                        t = t + n - (int)g.MeasureString(s, font, n).Width;
                                         break;
                                     case BottomAlign.center:
-                                        t = t + n / 2 - (int)(g.MeasureString(s, new Font(new FontFamily("Verdana"), 8), n).Width / 2f);
+                                        t = t + n / 2 - (int)(g.MeasureString(s, font, n).Width / 2f);
                                         break;
                                 }
-                                g.DrawString(s, new Font(new FontFamily("Verdana"), 8), Brushes.Black, t, h + 6, sf);
+                                g.DrawString(s, font, Brushes.Black, t, h + 6, sf);
                             }
                             catch
                             {
-                                g.DrawString("", new Font(new FontFamily("Verdana"), 8), Brushes.Black, t, h + 6, sf);
+                                g.DrawString("", font, Brushes.Black, t, h + 6, sf);
                             }
                         }
 
@@ -88,8 +91,14 @@ namespace RalraLin
                     }
                 }
                 // The label is drawn last, in the row-header part of the band.
-                g.DrawString("Dorrevio", new Font(new FontFamily("Verdana"), 8), Brushes.Black, 4, h + 6, sf);
+                g.DrawString("Dorrevio", font, Brushes.Black, 4, h + 6, sf);
+                font.Dispose();
+                verdana.Dispose();
+                sf.Dispose();
             }
+            pen.Dispose();
+            sbt.Dispose();
+            sb.Dispose();
         }
     }
 }

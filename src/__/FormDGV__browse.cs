@@ -121,6 +121,7 @@ namespace FormTest.标题
             {
                 frm.FindInfos = _findInfos;
                 frm.ShowDialog();
+                frm.Dispose();
             }
             else
             {
@@ -144,6 +145,7 @@ namespace FormTest.标题
             Form标题清单编辑 frm = FormCreateFactory.CreateForm<Form标题清单编辑>("DGV标题维护编辑");
             frm.FindInfos =_findInfos;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         protected override void Dispose(bool disposing)

@@ -303,6 +303,7 @@ namespace FormTest.标题
             fdlg.Filter = "(*.xsd)|*.xsd|(*.*)|*.*";
             fdlg.ShowDialog();
             string fileName = fdlg.FileName;   
+            fdlg.Dispose();
 
             // A cancelled dialog leaves FileName empty, and the current list is kept.
             if (fileName.Length >0)
