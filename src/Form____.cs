@@ -119,9 +119,10 @@ namespace FormTest
 
         /// <summary>
         /// Fills mainInfo.FindText from the ModID of the current module row. With no current cell,
-        /// FindText keeps its previous value, which may be a function id left by
-        /// ResetMainInfo_FunId. The grid row index is used as a position in modDV, so this relies
-        /// on the module grid showing modDV. The cast needs ModID to hold a boxed int.
+        /// FindText is emptied, as before any module was chosen, so that no function id left by
+        /// ResetMainInfo_FunId is taken for a module. The grid row index is used as a position in
+        /// modDV, so this relies on the module grid showing modDV. The cast needs ModID to hold a
+        /// boxed int.
         /// </summary>
         protected void ResetMainInfo_ModId()
         {
@@ -134,6 +135,8 @@ namespace FormTest
                     mainInfo.FindText = modId.ToString();
                 }
             }
+            else
+                mainInfo.FindText = "";
         }
         /// <summary>
         /// Writes the same mainInfo.FindText as ResetMainInfo_ModId, so whichever ran last decides
