@@ -11,6 +11,6 @@ dotnet build src/FormTest.csproj -nologo -v q
 ensure_display
 cd src/bin/Debug/net48
 # FormText reads c:\modTable.xml: under Mono on Linux, a file of that name in the working directory.
-[ -f 'c:\modTable.xml' ] || cp DGV__/modTable.xml 'c:\modTable.xml'
+[ -f 'c:\modTable.xml' ] || cp DGV测试/modTable.xml 'c:\modTable.xml'
 echo "FormTest on display $DISPLAY"
 exec mono FormTest.exe

@@ -20,7 +20,7 @@ namespace FormTest.Tests
         public AppFixture()
         {
             Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(AppFixture).Assembly.Location));
-            File.Copy(Path.Combine("DGV__", "modTable.xml"), @"c:\modTable.xml", true);
+            File.Copy(Path.Combine("DGV测试", "modTable.xml"), @"c:\modTable.xml", true);
             // Mono's settings provider reads the config of the entry assembly, which the runner's
             // test domain lacks: Settings would answer its defaults, the program's database. The
             // values of this project's App.config are handed to it here.
