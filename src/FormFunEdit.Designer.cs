@@ -343,7 +343,7 @@ namespace FormTest
             this.radioButton_false.TabStop = true;
             this.radioButton_false.Text = "不限制";
             this.radioButton_false.UseVisualStyleBackColor = true;
-            this.radioButton_false.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            this.radioButton_false.CheckedChanged += new System.EventHandler(this.radioButton_false_CheckedChanged);
             // 
             // radioButton_true
             // 

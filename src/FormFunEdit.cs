@@ -99,7 +99,7 @@ namespace FormTest
             DoLoad();
         }
 
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void radioButton_false_CheckedChanged(object sender, EventArgs e)
         {
 
         }

@@ -280,7 +280,7 @@ namespace FormTest
             this.osButton_ModuleEdit.ValueId = null;
             this.osButton_ModuleEdit.ValueText = "修改";
             this.osButton_ModuleEdit.ValueType = null;
-            this.osButton_ModuleEdit.Click += new System.EventHandler(this.osButton5_Click);
+            this.osButton_ModuleEdit.Click += new System.EventHandler(this.osButton_ModuleEdit_Click);
             // 
             // osButton_ModuleAddNew
             // 

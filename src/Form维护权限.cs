@@ -14,7 +14,7 @@ namespace FormTest
             InitializeComponent();
         }
 
-        private void osButton5_Click(object sender, EventArgs e)
+        private void osButton_ModuleEdit_Click(object sender, EventArgs e)
         {
             DoModuleEdit();
         }

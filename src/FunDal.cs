@@ -56,12 +56,12 @@ namespace FormTest
         public override TItem GetDataItem<TItem>(FindInfoCollection infoList)
         {
             维护.DS数据维护.QX_FunctionRow row=null;
-            // FindByModId starts from a null row, so the result is null when nothing matches.
-            return (TItem)Convert.ChangeType(FindByModId(infoList,row), typeof(TItem));
+            // FindByFunId starts from a null row, so the result is null when nothing matches.
+            return (TItem)Convert.ChangeType(FindByFunId(infoList,row), typeof(TItem));
         }
 
         //取得指定的模式值
-        private 维护.DS数据维护.QX_FunctionRow FindByModId(FindInfoCollection infoList, 维护.DS数据维护.QX_FunctionRow row)
+        private 维护.DS数据维护.QX_FunctionRow FindByFunId(FindInfoCollection infoList, 维护.DS数据维护.QX_FunctionRow row)
         {
             _result.ClearState();
             string findText = GetFindInfo(infoList, ScopeNameEnum.构造对象.ToString()).FindText;

@@ -175,7 +175,7 @@ namespace FormTest.Tests
             Form标题清单编辑 editor = OpenEditor(job, "xsd对象");
             // What `...` does once its dialog hands back the file.
             DataSet schema = (DataSet)Ui.Call(editor, "ConvertXMLtoDS", xsd);
-            typeof(Form标题清单编辑).GetField("CurDataDet", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(editor, schema);
+            typeof(Form标题清单编辑).GetField("CurDataSet", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(editor, schema);
             ListBox list = Ui.Find<ListBox>(editor, "listBox_TableList");
             list.Items.Add(schema.Tables[0].TableName);
             list.SelectedIndex = 0;

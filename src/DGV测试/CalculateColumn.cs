@@ -161,15 +161,15 @@ namespace FormTest.DGV测试
         {
             // Entries are keyed by case-insensitive column name; an existing entry is replaced and
             // the new one moves to the end.
-            CalculateColumn xx = GetColByColName(col.ColumnName);
+            CalculateColumn existing = GetColByColName(col.ColumnName);
 
-            if (xx == null)     //说明没有这个对象
+            if (existing == null)     //说明没有这个对象
             {
                 Add(col);
             }
             else
             {
-                Remove(xx);
+                Remove(existing);
                 Add(col);
             }
 
@@ -191,10 +191,10 @@ namespace FormTest.DGV测试
         public CalculateColumn GetColByColName(String colName)
         {
             // A null name throws here.
-            String xx = colName.ToLower();
+            String lowerName = colName.ToLower();
             for (Int32 i = 0; i < this.Count; i++)
             {
-                if (this[i].LowerColName == xx)
+                if (this[i].LowerColName == lowerName)
                     return this[i];
             }
 

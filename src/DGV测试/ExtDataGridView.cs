@@ -124,7 +124,7 @@ namespace FormTest.DGV测试
                         // columns get the coloured band without a total.
                         if (GetColumnDisplayRectangle(i, false).Width == Columns[i].Width)
                         {
-                            Int32 Width = GetColumnDisplayRectangle(i, false).Width;
+                            Int32 columnWidth = GetColumnDisplayRectangle(i, false).Width;
 
                             // A null collection or a column with no calculation entry lands in the
                             // catch, which draws an empty string.
@@ -139,13 +139,13 @@ namespace FormTest.DGV测试
                                         // Right alignment shifts the start by the column width
                                         // minus the measured text width, e.g. 100 - 40 gives an
                                         // offset of 60.
-                                        xi = xi  + Width - (Int32)g.MeasureString(strs, font, Width).Width;
+                                        xi = xi  + columnWidth - (Int32)g.MeasureString(strs, font, columnWidth).Width;
 
                                         break;
                                     case BottomAlign.center :       //center
                                         // Centre alignment offsets by half the width minus half
                                         // the text width, e.g. 50 - 20 = 30.
-                                        xi = xi  + Width / 2 - (Int32)(g.MeasureString(strs, font, Width).Width / 2);
+                                        xi = xi  + columnWidth / 2 - (Int32)(g.MeasureString(strs, font, columnWidth).Width / 2);
 
                                         break;
 

@@ -367,9 +367,9 @@ namespace FormTest.DGV测试
 
 		private void button1_Click(object sender, EventArgs e)
 		{
-			System.Reflection.MemberInfo[] dd = this.GetType().GetMethods();
+			System.Reflection.MemberInfo[] methods = this.GetType().GetMethods();
 			System.Reflection.MemberInfo ff = this.GetType().GetMethod("void button1_Click(object, EventArgs)");
-			MessageBox.Show(dd[0].ToString());
+			MessageBox.Show(methods[0].ToString());
 		}
 	}
 }

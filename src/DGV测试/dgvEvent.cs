@@ -66,12 +66,12 @@ namespace FormTest.DGV测试
             }
             set
             {
-                string ss = value.ToLower();
+                string lowerText = value.ToLower();
                 // Header match is case-insensitive and the loop does not stop, so if several
                 // headers match, the last one wins.
                 for(int x=0; x<dgv.Columns.Count ;x++)
                 {
-                    if (dgv.Columns[x].HeaderText.ToLower() == ss)
+                    if (dgv.Columns[x].HeaderText.ToLower() == lowerText)
                     {
                         _columnIndex = x;
                         SetNames();

@@ -43,7 +43,7 @@ namespace FormTest.标题
         DataView c01Dv = null;
         DataView dbDv = null;
         DataView columnsDv = null;
-        DataSet CurDataDet = null;
+        DataSet CurDataSet = null;
         DataView XmlDv = null;
         IDbAccess dbTableWork = null;
         IDbAccess dbWork = null;
@@ -53,7 +53,7 @@ namespace FormTest.标题
             InitializeComponent();
         }
 
-        private void osDataGridView2_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void osDataGridView_table_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
         }
 
@@ -308,15 +308,15 @@ namespace FormTest.标题
             // A cancelled dialog leaves FileName empty, and the current list is kept.
             if (fileName.Length >0)
             {
-                CurDataDet = ConvertXMLtoDS(fileName);
+                CurDataSet = ConvertXMLtoDS(fileName);
                 // The list is cleared before the null check, so a file that fails to load leaves
                 // it empty.
                 listBox_TableList.Items.Clear();
-                if (CurDataDet != null)
+                if (CurDataSet != null)
                 {
-                    for (int i = 0; i < CurDataDet.Tables.Count; i++)
+                    for (int i = 0; i < CurDataSet.Tables.Count; i++)
                     {
-                        listBox_TableList.Items.Add(CurDataDet.Tables[i].TableName);
+                        listBox_TableList.Items.Add(CurDataSet.Tables[i].TableName);
                     }
                 }
             }
@@ -378,9 +378,9 @@ namespace FormTest.标题
         DsTitles.TableColumStyleDataTable BuilderTableStru(string prvTableName)
         {
             DsTitles.TableColumStyleDataTable dt = new DsTitles.TableColumStyleDataTable();
-            // The name comes from the list box, which was filled from CurDataDet, so the lookup
+            // The name comes from the list box, which was filled from CurDataSet, so the lookup
             // finds the table.
-            DataTable dta = CurDataDet.Tables[prvTableName];
+            DataTable dta = CurDataSet.Tables[prvTableName];
             for (int i = 0; i < dta.Columns.Count; i++)
             {
                 DsTitles.TableColumStyleRow dr=  dt.NewTableColumStyleRow();
@@ -602,7 +602,7 @@ namespace FormTest.标题
             this.osDataGridView_table.ValueId = null;
             this.osDataGridView_table.ValueText = "";
             this.osDataGridView_table.ValueType = null;
-            this.osDataGridView_table.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.osDataGridView2_CellContentClick);
+            this.osDataGridView_table.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.osDataGridView_table_CellContentClick);
             // 
             // osDataGridView_DbTable
             // 
