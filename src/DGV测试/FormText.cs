@@ -46,7 +46,7 @@ namespace FormTest.DGV测试
 		private void BindingTable()
 		{
 			extDataGridView1.DataSource = table;
-			CalculateColumn c = new CalculateColumn();
+			CalculateColumn c;
 			CalculateColumnCollection cs = new CalculateColumnCollection();
 			// This runs after DataSource is set so the grid's columns exist. Each grid column Name
 			// must also be a column of the table, or the lookup below fails.
@@ -194,7 +194,6 @@ namespace FormTest.DGV测试
             DataRow[] rows = GetDeleteRows(dv.Table);
             int columns = dv.Table.Columns.Count;
 
-            str = string.Empty;
             foreach (DataRow row in rows)
             {
                 str = str + "\t\n";
@@ -214,7 +213,6 @@ namespace FormTest.DGV测试
             DataRow[] rows = GetAddedRows(dv.Table);
             int columns = dv.Table.Columns.Count;
 
-            str = string.Empty;
             foreach (DataRow row in rows)
             {
                 str = str + "\t\n";
@@ -232,7 +230,6 @@ namespace FormTest.DGV测试
             DataRow[] rows = GetModifiedRows(dv.Table);
             int columns = dv.Table.Columns.Count;
 
-            str = string.Empty;
             foreach (DataRow row in rows)
             {
                 str = str + "\t\n";
@@ -368,7 +365,6 @@ namespace FormTest.DGV测试
 		private void button1_Click(object sender, EventArgs e)
 		{
 			System.Reflection.MemberInfo[] methods = this.GetType().GetMethods();
-			System.Reflection.MemberInfo ff = this.GetType().GetMethod("void button1_Click(object, EventArgs)");
 			MessageBox.Show(methods[0].ToString());
 		}
 	}

@@ -63,7 +63,7 @@ namespace RalraLin
                         // It gets the fill but no caption.
                         if (this.GetColumnDisplayRectangle(i, false).Width == this.Columns[i].Width)
                         {
-                            int n, m;
+                            int n;
                             n = this.GetColumnDisplayRectangle(i, false).Width;
                             try
                             {

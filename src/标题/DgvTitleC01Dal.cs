@@ -33,8 +33,6 @@ namespace FormTest.标题
 
             string prvTableName = infoList.FindItem(ScopeNameEnum.表名称.ToString()).FindText;
 
-            para.Clear();
-
             para.Add("prvTableName", prvTableName);
             
             // The typed C01_ColumnsStyle table is passed in so the procedure result is loaded with

@@ -95,9 +95,8 @@ namespace FormTest.标题
             mainInfo.FindText = "";
             _findInfos.ResetInfo(mainInfo);
             IFindInfo inf = new FindInfoBase();
-            inf = new FindInfoBase();
             inf.ScopeName = ScopeNameEnum.C_SCOPENAME_ACCESS.ToString();
-            inf.FindText = "DbTables"; ;
+            inf.FindText = "DbTables";
             _findInfos.ResetInfo(inf);
             DataTable dt = dbTableWork.FindTable(_findInfos);
             if (dt == null) return;
@@ -148,7 +147,7 @@ namespace FormTest.标题
                 _findInfos.ResetInfo(mainInfo);
                 IFindInfo inf = new FindInfoBase();
                 inf.ScopeName = ScopeNameEnum.C_SCOPENAME_ACCESS.ToString();
-                inf.FindText = "TableColumnStyle"; ;
+                inf.FindText = "TableColumnStyle";
                 _findInfos.ResetInfo(inf);
                 DbTabler Tabler = new DbTabler();
                 DataTable dt = Tabler.FindTable(_findInfos);
@@ -217,7 +216,6 @@ namespace FormTest.标题
                     // The grid is bound to columnsDv, so a grid row index is a position in that
                     // view, not in the underlying table.
                     int ix = osDataGridView_table.SelectedRows[i].Cells[0].RowIndex;
-                    DataTable dta = columnsDv.Table;
                     DataRow dr = dt.NewRow();
                     DataRow drT = columnsDv[ix].Row;
                     dr["C01TableName"] = drT["TableName"];
@@ -284,7 +282,6 @@ namespace FormTest.标题
                     try
                     {
                         int ix = rowIndexes[i];
-                        DsTitles.C01_ColumnsStyleRow dr = (DsTitles.C01_ColumnsStyleRow)c01Dv[ix].Row;
                         // DataView.Delete marks the row Deleted, so Save can remove it from the
                         // store. A row added since the last load is dropped at once.
                         c01Dv.Delete(ix);
@@ -427,7 +424,6 @@ namespace FormTest.标题
                 {
                     // The grid is bound to XmlDv, so the row index is a position in that view.
                     int ix = osDataGridView_XML.SelectedRows[i].Cells[0].RowIndex;
-                    DataTable dta = XmlDv.Table;
                     DataRow dr = dt.NewRow();
                     DataRow drT = XmlDv[ix].Row;
                     dr["C01TableName"] = drT["TableName"];
