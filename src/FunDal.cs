@@ -3,6 +3,7 @@ using System.Data;
 using CamsTemplet.BL;
 using CamsTemplet.DA;
 using CamsTemplet;
+using OSCommon;
 using OSCommon.Data;
 
 namespace FormTest
@@ -88,11 +89,11 @@ namespace FormTest
         /// <returns></returns>
         public override TItem GetNewItem<TItem>(FindInfoCollection infoList)
         {
-            // New rows start with Fun_ID -1, default permission 3 and no data limit.
+            // New rows start with Fun_ID -1, default permission ReadOnly and no data limit.
             _result.IsSuccess = true;
             维护.DS数据维护.QX_FunctionRow info = new 维护.DS数据维护.QX_FunctionDataTable().NewQX_FunctionRow();
             info.Fun_ID = -1;
-            info.FunDefaultPermision = 3;
+            info.FunDefaultPermision = (int)PermisionType.ReadOnly;
             info.FunIsDataLimit = false;
             try
             {

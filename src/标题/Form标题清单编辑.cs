@@ -235,8 +235,7 @@ namespace FormTest.标题
                         dr["C01ControlType"] = 1;
                     else
                         dr["C01ControlType"] = 0;
-                    // 3 is ReadOnly in the PermisionType legend shown on this form.
-                    dr["C01ShowPermision"] = 3;
+                    dr["C01ShowPermision"] = (int)PermisionType.ReadOnly;
                     // "G" is the .NET general format string.
                     dr["C01StringFormat"] = "G";
                     try
@@ -442,7 +441,7 @@ namespace FormTest.标题
                         dr["C01ControlType"] = 1;
                     else
                         dr["C01ControlType"] = 0;
-                    dr["C01ShowPermision"] = 3;
+                    dr["C01ShowPermision"] = (int)PermisionType.ReadOnly;
                     dr["C01StringFormat"] = "G";
                     try
                     {
