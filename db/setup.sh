@@ -7,7 +7,12 @@ if [ "${1:-}" = --fresh ]; then fresh=1; shift; fi
 here=$(cd "$(dirname "$0")" && pwd)
 version=$(ls /usr/lib/postgresql | sort -n | tail -1)
 pg_lsclusters -h | grep -q "^$version main" || pg_createcluster "$version" main
-pg_ctlcluster "$version" main status >/dev/null 2>&1 || pg_ctlcluster "$version" main start
+# A server that was killed can leave pid and lock files that name a process not yet reaped, so
+# that the cluster seems to run: a server that does not answer is started afresh.
+if ! pg_isready -q; then
+  rm -f "/var/lib/postgresql/$version/main/postmaster.pid" /var/run/postgresql/.s.PGSQL.*.lock
+  pg_ctlcluster "$version" main start
+fi
 as_postgres() { su postgres -c "psql -v ON_ERROR_STOP=1 -qAt $*"; }
 [ "$(as_postgres "-c \"SELECT 1 FROM pg_roles WHERE rolname = 'formtest'\"")" = 1 ] \
   || as_postgres "-c \"CREATE ROLE formtest LOGIN PASSWORD 'formtest'\""
